@@ -1,0 +1,29 @@
+using System;
+using NHibernate.Mapping;
+using NHibernate.Engine;
+using NHibernate.Dialect;
+
+namespace Daldadex.Common.Entity
+{
+	public class REPORTS_PHIEUCHI : AbstractAuxiliaryDatabaseObject
+	{
+		/// <summary>
+		/// Returns the same fixed DDL for every dialect. The table name is not qualified with
+		/// defaultSchema or defaultCatalog.
+		/// </summary>
+		public override string SqlCreateString(Dialect dialect, IMapping p, string defaultCatalog, string defaultSchema)
+		{
+			string insertPhieuXuat = "create table eik (";
+			insertPhieuXuat += " a int not null primary key,";
+			insertPhieuXuat += " b int not null unique";
+			insertPhieuXuat += " );";
+
+			return insertPhieuXuat;
+		}
+
+		public override string SqlDropString(Dialect dialect, string defaultCatalog, string defaultSchema)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}
