@@ -23,7 +23,7 @@ namespace Daldadex.Common.Entity
 
 		public override string SqlDropString(Dialect dialect, string defaultCatalog, string defaultSchema)
 		{
-			throw new NotImplementedException();
+			return dialect.GetDropTableString("eik");
 		}
 	}
 }

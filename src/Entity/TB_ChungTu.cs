@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Daldadex.Common.Utils;
 using Daldadex.Common.Entity.Interface;
-using Daldadex.Common.Entity.Config.GeneratorAttributes;
 
 namespace Daldadex.Common.Entity
 {
