@@ -27,7 +27,7 @@ namespace Daldadex.Common.Tests
             new SchemaExport(cfg).Create(false, true);
         }
 
-        static object Scalar(IDbConnection connection, string sql, int a)
+        static object Scalar(IDbConnection connection, string sql, object a)
         {
             IDbCommand command = connection.CreateCommand();
             command.CommandText = sql;
@@ -106,6 +106,7 @@ namespace Daldadex.Common.Tests
                 IDbTransaction transaction = connection.BeginTransaction();
                 Insert(connection, 800, 600);
                 Assert.Equal(600, Scalar(connection, "select b from eik where a = @a", 800));
+                Assert.Equal(5, Scalar(connection, "select coalesce(@a, 5)", null));
                 IDbCommand select = connection.CreateCommand();
                 select.CommandText = "select a, b from eik";
                 using (IDataReader reader = select.ExecuteReader())
