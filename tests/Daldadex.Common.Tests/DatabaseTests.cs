@@ -27,29 +27,21 @@ namespace Daldadex.Common.Tests
             new SchemaExport(cfg).Create(false, true);
         }
 
-        static object Scalar(IDbConnection connection, string sql, object a)
+        /// <summary>
+        /// A command whose values go in as the parameters a, b, ... in that order.
+        /// </summary>
+        static IDbCommand Command(IDbConnection connection, string sql, params object[] values)
         {
             IDbCommand command = connection.CreateCommand();
             command.CommandText = sql;
-            IDbDataParameter parameter = command.CreateParameter();
-            parameter.ParameterName = "a";
-            parameter.Value = a;
-            command.Parameters.Add(parameter);
-            return command.ExecuteScalar();
-        }
-
-        static void Insert(IDbConnection connection, int a, int b)
-        {
-            IDbCommand command = connection.CreateCommand();
-            command.CommandText = "insert into eik (a, b) values (@a, @b)";
-            foreach (var value in new[] { new { Name = "a", Value = a }, new { Name = "b", Value = b } })
+            for (int i = 0; i < values.Length; i++)
             {
                 IDbDataParameter parameter = command.CreateParameter();
-                parameter.ParameterName = value.Name;
-                parameter.Value = value.Value;
+                parameter.ParameterName = ((char)('a' + i)).ToString();
+                parameter.Value = values[i];
                 command.Parameters.Add(parameter);
             }
-            Assert.Equal(1, command.ExecuteNonQuery());
+            return command;
         }
 
         [Fact]
@@ -104,12 +96,11 @@ namespace Daldadex.Common.Tests
                 Assert.Equal(ConnectionState.Open, connection.State);
 
                 IDbTransaction transaction = connection.BeginTransaction();
-                Insert(connection, 800, 600);
-                Assert.Equal(600, Scalar(connection, "select b from eik where a = @a", 800));
-                Assert.Equal(5, Scalar(connection, "select coalesce(@a, 5)", null));
-                IDbCommand select = connection.CreateCommand();
-                select.CommandText = "select a, b from eik";
-                using (IDataReader reader = select.ExecuteReader())
+                Assert.Equal(1,
+                    Command(connection, "insert into eik (a, b) values (@a, @b)", 800, 600).ExecuteNonQuery());
+                Assert.Equal(600, Command(connection, "select b from eik where a = @a", 800).ExecuteScalar());
+                Assert.Equal(5, Command(connection, "select coalesce(@a, 5)", (object)null).ExecuteScalar());
+                using (IDataReader reader = Command(connection, "select a, b from eik").ExecuteReader())
                 {
                     Assert.True(reader.Read());
                     Assert.Equal(800, reader["a"]);
@@ -119,9 +110,9 @@ namespace Daldadex.Common.Tests
                 transaction.Commit();
 
                 IDbTransaction rollback = connection.BeginTransaction(IsolationLevel.Serializable);
-                Insert(connection, 1, 2);
+                Command(connection, "insert into eik (a, b) values (@a, @b)", 1, 2).ExecuteNonQuery();
                 rollback.Rollback();
-                Assert.Equal(1L, Scalar(connection, "select count(*) from eik where a >= @a", 0));
+                Assert.Equal(1L, Command(connection, "select count(*) from eik").ExecuteScalar());
                 connection.Close();
             }
         }
