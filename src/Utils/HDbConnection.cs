@@ -34,8 +34,8 @@ namespace Daldadex.Common.Utils
         #region IDbConnection Members
 
         /// <summary>
-        /// Session is only set by Open, so every member that reads it throws until Open has been
-        /// called.
+        /// Session is only set by Open, so BeginTransaction, Close and CreateCommand throw until
+        /// Open has been called.
         /// </summary>
         public IDbTransaction BeginTransaction(IsolationLevel il)
         {
@@ -53,17 +53,17 @@ namespace Daldadex.Common.Utils
         }
 
         /// <summary>
-        /// Each call opens a new session and drops the reference to the previous one without
-        /// closing it.
+        /// Each call opens a new session and disposes the previous one.
         /// </summary>
         public void Open()
         {
+            if (Session != null) Session.Dispose();
             Session = _sessionFactory.OpenSession();
         }
 
         public ConnectionState State
         {
-            get { return Session.Connection.State; }
+            get { return Session != null && Session.IsOpen ? Session.Connection.State : ConnectionState.Closed; }
         }
 
         public void Close()
@@ -105,16 +105,17 @@ namespace Daldadex.Common.Utils
         #region IDisposable Members
 
         /// <summary>
-        /// Closes the session first if it is still open, then disposes it.
+        /// Closes the session first if it is still open, then disposes it and the session factory.
         /// </summary>
         public void Dispose()
         {
-            if (Session.IsOpen)
+            if (Session != null && Session.IsOpen)
             {
                 Session.Close();
             }
 
-            Session.Dispose();
+            if (Session != null) Session.Dispose();
+            _sessionFactory.Dispose();
         }
 
         #endregion

@@ -92,6 +92,7 @@ namespace Daldadex.Common.Tests
         {
             using (var connection = new HDbConnection())
             {
+                Assert.Equal(ConnectionState.Closed, connection.State);
                 connection.Open();
                 Assert.Equal(ConnectionState.Open, connection.State);
 
@@ -114,6 +115,7 @@ namespace Daldadex.Common.Tests
                 rollback.Rollback();
                 Assert.Equal(1L, Command(connection, "select count(*) from eik").ExecuteScalar());
                 connection.Close();
+                Assert.Equal(ConnectionState.Closed, connection.State);
             }
         }
     }
