@@ -252,8 +252,14 @@ namespace Daldadex.Common.Utils
                 XmlTextReader reader = new XmlTextReader(Application.StartupPath + "\\Layout\\infoForm.xml");              
                 reader.XmlResolver = null;
                 XmlDocument doc = new XmlDocument();
-                doc.Load(reader);
-                reader.Close();
+                try
+                {
+                    doc.Load(reader);
+                }
+                finally
+                {
+                    reader.Close();
+                }
 
                 XmlNode node, nodex;
                 XmlElement root = doc.DocumentElement;
@@ -302,8 +308,14 @@ namespace Daldadex.Common.Utils
                 XmlTextReader reader = new XmlTextReader(Application.StartupPath + "\\Layout\\infoForm.xml");
                 reader.XmlResolver = null;
                 XmlDocument doc = new XmlDocument();
-                doc.Load(reader);
-                reader.Close();
+                try
+                {
+                    doc.Load(reader);
+                }
+                finally
+                {
+                    reader.Close();
+                }
 
                 XmlNode node;
                 XmlElement root = doc.DocumentElement;
@@ -392,8 +404,14 @@ namespace Daldadex.Common.Utils
             XmlTextReader reader = new XmlTextReader(projectPath);
             reader.XmlResolver = null;
             XmlDocument doc = new XmlDocument();
-            doc.Load(reader);
-            reader.Close();
+            try
+            {
+                doc.Load(reader);
+            }
+            finally
+            {
+                reader.Close();
+            }
             XmlNode node;
             XmlElement root = doc.DocumentElement;
             XmlNamespaceManager nsmgr = new System.Xml.XmlNamespaceManager(doc.NameTable);
