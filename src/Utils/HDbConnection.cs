@@ -39,7 +39,7 @@ namespace Daldadex.Common.Utils
         /// </summary>
         public IDbTransaction BeginTransaction(IsolationLevel il)
         {
-            return new HDbTransaction(Session.BeginTransaction(), il);
+            return new HDbTransaction(Session.BeginTransaction(il), il);
         }
 
         public IDbTransaction BeginTransaction()
