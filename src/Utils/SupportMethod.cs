@@ -33,7 +33,7 @@ namespace Daldadex.Common.Utils
         /// </summary>
         public static bool CommitTransactionOn(ISession NHibernateSession)
         {
-            ITransaction transaction = NHibernateSession.Transaction;
+            ITransaction transaction = NHibernateSession.GetCurrentTransaction();
             if (transaction != null)
                 transaction.Commit();
             return true;

@@ -75,6 +75,7 @@ namespace Daldadex.Common.Tests
             {
                 Assert.Equal(70, session.CreateSQLQuery("select b from eik where a = :a")
                     .SetParameter("a", 7).UniqueResult<int>());
+                Assert.True(SupportMethod.CommitTransactionOn(session));
             }
         }
 
@@ -111,6 +112,7 @@ namespace Daldadex.Common.Tests
                 transaction.Commit();
 
                 IDbTransaction rollback = connection.BeginTransaction(IsolationLevel.Serializable);
+                Assert.Equal("serializable", Command(connection, "show transaction_isolation").ExecuteScalar());
                 Command(connection, "insert into eik (a, b) values (@a, @b)", 1, 2).ExecuteNonQuery();
                 rollback.Rollback();
                 Assert.Equal(1L, Command(connection, "select count(*) from eik").ExecuteScalar());
