@@ -118,24 +118,24 @@ namespace Daldadex.Common.Utils
             public static string MaSoThue = null;
             public static string TenCongTyMIRINIA = "Example Software";
             public static int KyKhauHao = 1;
-            public static decimal AmQuy = (decimal)1;
-            public static decimal XuatKhoAm = (decimal)1;
-            public static decimal TonKho = (decimal)0;
-            public static decimal PhuongPhapKhauHao = (decimal)1;
-            public static decimal TheoDoiKhauHao = (decimal)1;
-            public static decimal HienThiLuoi = (decimal)1;
-            public static decimal HienThiBaoCao = (decimal)1;
+            public static decimal AmQuy = 1;
+            public static decimal XuatKhoAm = 1;
+            public static decimal TonKho = 0;
+            public static decimal PhuongPhapKhauHao = 1;
+            public static decimal TheoDoiKhauHao = 1;
+            public static decimal HienThiLuoi = 1;
+            public static decimal HienThiBaoCao = 1;
             public static string DinhDangForm = "Times New Roman";
-            public static decimal GiaoDien = (decimal)1;
-            public static decimal XoaDLCuaChungTuKhiThemMoi = (decimal)0;
+            public static decimal GiaoDien = 1;
+            public static decimal XoaDLCuaChungTuKhiThemMoi = 0;
             /// <summary>
             /// Red, green and blue parts for negative figures in reports.
             /// </summary>
             public static string DinhangMauTruongHopSoAmBaoCao = "192, 0, 0";
-            public static decimal NhapTKMeKoChoNhapTKCon = (decimal)0;
-            public static decimal HienThiTKNhapLieu = (decimal)0;
-            public static decimal NhapChiTietCon = (decimal)0;
-            public static decimal HienThiCauHinhDL = (decimal)0;
+            public static decimal NhapTKMeKoChoNhapTKCon = 0;
+            public static decimal HienThiTKNhapLieu = 0;
+            public static decimal NhapChiTietCon = 0;
+            public static decimal HienThiCauHinhDL = 0;
             public static string KyTuPhanCach = " ";
             public static string KyTuThapPhan = " ";
             public static string ThapPhanTyGia = "";
