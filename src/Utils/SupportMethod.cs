@@ -24,8 +24,7 @@ namespace Daldadex.Common.Utils
         #region Hàm thực hiện Transaction
         public static ITransaction BeginTransactionOn(ISession NHibernateSession)
         {
-            ITransaction transaction = NHibernateSession.BeginTransaction();
-            return transaction;
+            return NHibernateSession.BeginTransaction();
         }
         /// <summary>
         /// Commits only when the session has a transaction; it always returns true, even when
@@ -186,8 +185,7 @@ namespace Daldadex.Common.Utils
         {
             try
             {
-                DateTime dtime = DateTime.Parse(ob.ToString());
-                return dtime;
+                return DateTime.Parse(ob.ToString());
             }
             catch
             {
@@ -350,8 +348,7 @@ namespace Daldadex.Common.Utils
                 // Returns the first match only; returns null when nothing matches.
                 while (ite.MoveNext())
                 {
-                    XPathNavigator nav2 = ite.Current.Clone();
-                    return nav2.Value;
+                    return ite.Current.Value;
                 }
             }
             catch (Exception e)
@@ -378,8 +375,7 @@ namespace Daldadex.Common.Utils
             {
                 while (ite.MoveNext())
                 {
-                    XPathNavigator nav2 = ite.Current.Clone();
-                    return nav2.Value;
+                    return ite.Current.Value;
                 }
             }
             catch (Exception e)
