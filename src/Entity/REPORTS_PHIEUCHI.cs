@@ -13,12 +13,12 @@ namespace Daldadex.Common.Entity
 		/// </summary>
 		public override string SqlCreateString(Dialect dialect, IMapping p, string defaultCatalog, string defaultSchema)
 		{
-			string insertPhieuXuat = "create table eik (";
-			insertPhieuXuat += " a int not null primary key,";
-			insertPhieuXuat += " b int not null unique";
-			insertPhieuXuat += " );";
+			string createTable = "create table eik (";
+			createTable += " a int not null primary key,";
+			createTable += " b int not null unique";
+			createTable += " );";
 
-			return insertPhieuXuat;
+			return createTable;
 		}
 
 		public override string SqlDropString(Dialect dialect, string defaultCatalog, string defaultSchema)
